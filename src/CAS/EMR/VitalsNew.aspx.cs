@@ -38,9 +38,9 @@ public partial class EMR_VitalsNew : System.Web.UI.Page
     {
         _genFun.CheckSession();
 
+        _settingDto = _settingBll.GetHospitalSettings();
         if (!IsPostBack)
         {
-            _settingDto = _settingBll.GetHospitalSettings();
             hdnUnitofTemp.Value = _settingDto.DefaultUnitOfTemp;
             
             FillVitalsSeperateDivision();
@@ -671,8 +671,8 @@ public partial class EMR_VitalsNew : System.Web.UI.Page
             }
             else if (string.Compare(sColName, "MIDARM_CIRC") == 0)
             {
-                _dt.Rows[i]["NORMALMIN"] = dt.Rows[0]["HIPC_MIN"];
-                _dt.Rows[i]["NORMALMAX"] = dt.Rows[0]["HIPC_MAX"];
+                _dt.Rows[i]["NORMALMIN"] = dt.Rows[0]["MIDARM_MIN"];
+                _dt.Rows[i]["NORMALMAX"] = dt.Rows[0]["MIDARM_MAX"];
                 _dt.Rows[i]["UNIT"] = "cm";
             }
             else if (string.Compare(sColName, "HEADNECK_CIRC") == 0)
@@ -1271,8 +1271,8 @@ public partial class EMR_VitalsNew : System.Web.UI.Page
                 }
                 else if (string.Compare(((HtmlInputHidden)e.Item.FindControl("hdnColumn")).Value, "OPN_DBP") == 0)
                 {
-                    if (!Information.IsDBNull(dt.Rows[0]["DBP_PANIC_MIN"])) minVal = Convert.ToString(dt.Rows[0]["DBP_PANIC_MIN"]);
-                    if (!Information.IsDBNull(dt.Rows[0]["DBP_PANIC_MAX"])) maxVal = Convert.ToString(dt.Rows[0]["DBP_PANIC_MAX"]);
+                    if (!Information.IsDBNull(dt.Rows[0]["SBP_PANIC_MIN"])) minVal = Convert.ToString(dt.Rows[0]["SBP_PANIC_MIN"]);
+                    if (!Information.IsDBNull(dt.Rows[0]["SBP_PANIC_MAX"])) maxVal = Convert.ToString(dt.Rows[0]["SBP_PANIC_MAX"]);
                 }
                 else if (string.Compare(((HtmlInputHidden)e.Item.FindControl("hdnColumn")).Value, "OPN_WEIGHT") == 0)
                 {

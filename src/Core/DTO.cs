@@ -1,0 +1,7 @@
+namespace Cylaza.Mediware.CAS.Core
+{
+    public class DTO
+    {
+        public string UserCode { get; set; }
+    }
+}
