@@ -17,6 +17,15 @@ fi
 
 dotnet build src/CAS/CAS.csproj -nologo -v q
 
+# Front-end packages from npm, copied into the web root under the names the page links.
+npm install --no-audit --no-fund --silent
+mkdir -p src/CAS/js src/CAS/CSS src/CAS/jqueryui/css/cupertino
+cp node_modules/jquery/dist/jquery.min.js node_modules/jquery-datetimepicker/build/jquery.datetimepicker.full.min.js \
+    node_modules/fusioncharts/fusioncharts.js node_modules/fusioncharts/fusioncharts.charts.js src/CAS/js/
+cp node_modules/jquery-datetimepicker/jquery.datetimepicker.css src/CAS/CSS/
+cp node_modules/jquery-ui-themes/themes/cupertino/jquery-ui.min.css src/CAS/jqueryui/css/cupertino/jquery-ui-1.10.0.custom.css
+cp -r node_modules/jquery-ui-themes/themes/cupertino/images src/CAS/jqueryui/css/cupertino/
+
 # PostgreSQL: a cluster of its own on 127.0.0.1:5433, the database and role "cas".
 pg_lsclusters -h | grep -q '^15 *cas ' || pg_createcluster 15 cas --port 5433 >/dev/null
 pg_lsclusters -h | grep -q '^15 *cas .*online' || pg_ctlcluster 15 cas start
@@ -38,7 +47,7 @@ nginx -c "$root/run/nginx.conf"
 
 address=http://127.0.0.1:8080/EMR/VitalsNew.aspx
 for i in $(seq 1 60); do
-    curl -s -o /dev/null "$address" && break
+    curl -sf -o /dev/null "$address" && break
     sleep 1
 done
 echo "$address"
