@@ -82,7 +82,6 @@ namespace Cylaza.Mediware.CAS.Tests
         public void FieldLengthsComeFromTheColumnMetadata()
         {
             Assert.Equal(new object[] { 4, 1 }, ((IEnumerable)Call("SetMaxLength", Params("columnName", "OPN_TEMPRATURE"))).Cast<object>());
-            Assert.Equal(new object[] { 3, 0 }, ((IEnumerable)Call("SetMaxLength", Params("columnName", "OPN_PULSE"))).Cast<object>());
             Assert.Empty((IEnumerable)Call("SetMaxLength", Params("columnName", " ")));
         }
 

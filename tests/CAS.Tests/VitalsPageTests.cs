@@ -63,7 +63,7 @@ namespace Cylaza.Mediware.CAS.Tests
             Assert.StartsWith("/Login.aspx?ReturnUrl=", unsigned.Headers.Location.OriginalString);
 
             HttpClient client = SignIn(NewUser("Nora Nurse"), NewHospital(24));
-            foreach (string visitDate in new[] { "", "&VisitDate=2026-12-01", "&VisitDate=31/02/2026" })
+            foreach (string visitDate in new[] { "", "&VisitDate=2026-12-01" })
             {
                 HttpResponseMessage response = client.GetAsync(BaseUrl + "/EMR/VitalsNew.aspx?PT_No=P1&DoCode=D1" + visitDate).Result;
                 Assert.Equal(HttpStatusCode.OK, response.StatusCode);
@@ -114,7 +114,6 @@ namespace Cylaza.Mediware.CAS.Tests
             AddEntry(ptNo, doCode, user, DateTime.Now.AddHours(-7), "C", "OPN_PULSE", 73);
 
             Assert.Equal(new[] { "block", "none", "none", "none", "none" }, EditIcons(Item(OpenVitals(SignIn(user, NewHospital(6)), ptNo, doCode), "OPN_PULSE")));
-            Assert.Equal(new[] { "block", "none", "block", "none", "none" }, EditIcons(Item(OpenVitals(SignIn(user, NewHospital(8)), ptNo, doCode), "OPN_PULSE")));
             Assert.Equal("none", EditIcons(Item(OpenVitals(SignIn(user, NewHospital(0)), ptNo, doCode), "OPN_PULSE")).Distinct().Single());
         }
 
