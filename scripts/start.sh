@@ -38,10 +38,11 @@ fi
 
 # fastcgi-mono-server4 serving the web root, nginx in front of it.
 mkdir -p run
-pkill -f 'fastcgi-mono-server4.exe' || true
+[ -f run/fastcgi.pid ] && kill "$(cat run/fastcgi.pid)" 2>/dev/null || true
 [ -f run/nginx.pid ] && kill "$(cat run/nginx.pid)" 2>/dev/null || true
 sleep 1
 nohup fastcgi-mono-server4 /applications=/:"$root/src/CAS/" /socket=tcp:127.0.0.1:9000 >run/fastcgi.log 2>&1 &
+echo $! >run/fastcgi.pid
 sed "s#ROOT#$root#g" scripts/nginx.conf >run/nginx.conf
 nginx -c "$root/run/nginx.conf"
 
