@@ -47,7 +47,7 @@ namespace Cylaza.Mediware.CAS.Domain
             return _db.GetDataTable("SELECT * FROM vitals_range WHERE vnn_pattype = @pattype", "@pattype", sPatientType);
         }
 
-        // A new entry when naCode is empty, else the values of entry naCode/naSlno, its key, date and user kept.
+        // A new entry when naCode is empty, else the values of entry naCode/naSlno if dto.UserCode entered it, its key, date and user kept.
         // Temperatures are in the hospital's unit; a vital left 0 is stored as no value.
         public bool Add(VitalsDto dto, string naSlno, string naCode)
         {
@@ -70,7 +70,7 @@ namespace Cylaza.Mediware.CAS.Domain
                     + string.Join(", ", VitalColumns.Select(c => "@" + c)) + ")", parameters) > 0;
             }
             return _db.ExecuteNonQuery("UPDATE vitals SET tempunit = @tempunit, " + string.Join(", ", VitalColumns.Select(c => c + " = @" + c))
-                + " WHERE na_code = CAST(@nacode AS integer) AND na_slno = CAST(@naslno AS integer)", parameters) > 0;
+                + " WHERE na_code = CAST(@nacode AS integer) AND na_slno = CAST(@naslno AS integer) AND ent_user = @entuser", parameters) > 0;
         }
 
         public DataTable FetchVitalsAsPerNaSlno(string naCode, string naSlno)

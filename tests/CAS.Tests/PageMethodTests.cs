@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
+using System.Net.Http;
 using Xunit;
 using static Cylaza.Mediware.CAS.Tests.Site;
 
@@ -44,12 +45,18 @@ namespace Cylaza.Mediware.CAS.Tests
             string user = NewUser("Nora Nurse"), ptNo = NewCode("P"), visitNo = NewCode("V");
             Sql("INSERT INTO visit_consult (vsc_visitno, vsc_docode) VALUES (@p0, @p1)", visitNo, doCode);
 
-            var answer = Answer(Call("GetSaved", Vitals("A", ptNo, doCode, user, visitNo, "_Temperature", "37.4", "_Pulse", "0", "_Weight", "70.5")));
+            var save = Vitals("A", ptNo, doCode, NewUser("Someone Else"), visitNo, "_Temperature", "37.4", "_Pulse", "0", "_Weight", "70.5");
+            Assert.Equal("Session Expired", Answer(Call("GetSaved", save))["STATUS"]);
+            Assert.Equal(0L, Sql("SELECT count(*) FROM vitals WHERE pt_no = @p0", ptNo));
+            HttpClient client = SignIn(user, NewHospital(24));
+
+            var answer = Answer(Call("GetSaved", save, client));
 
             Assert.Equal("1", answer["STATUS"]);
+            Assert.Equal(user, Sql("SELECT ent_user FROM vitals WHERE pt_no = @p0", ptNo));
             Assert.Equal("Y", Sql("SELECT vsc_rsltready FROM visit_consult WHERE vsc_visitno = @p0", visitNo));
             Assert.Equal(DBNull.Value, Sql("SELECT opn_pulse FROM vitals WHERE pt_no = @p0", ptNo));
-            string html = OpenVitals(SignIn(user, NewHospital(24)), ptNo, doCode);
+            string html = OpenVitals(client, ptNo, doCode);
             Assert.StartsWith("37.4 <sup>o</sup>C", Values(Item(html, "OPN_TEMPRATURE"))[0]);
             Assert.Equal("70.50", Values(Item(html, "OPN_WEIGHT"))[0]);
             Assert.Equal("", Values(Item(html, "OPN_PULSE"))[0]);
@@ -70,12 +77,21 @@ namespace Cylaza.Mediware.CAS.Tests
             Assert.Equal("", fetched["OPN_WEIGHT"]);
             Assert.Equal("1", fetched["STATUS"]);
 
-            var answer = Answer(Call("GetSaved", Vitals("E", ptNo, doCode, NewUser("Someone Else"), "V1", "_NaCode", naCode.ToString(), "_NaSlno", "1", "_Temperature", "37.9", "_Pulse", "84")));
+            var edit = Vitals("E", ptNo, doCode, user, "V1", "_NaCode", naCode.ToString(), "_NaSlno", "1", "_Temperature", "37.9", "_Pulse", "84");
+            Assert.Equal("0", Answer(Call("GetSaved", edit, SignIn(NewUser("Someone Else"), "H1")))["STATUS"]);
+            Assert.Equal(80m, Sql("SELECT opn_pulse FROM vitals WHERE na_code = @p0", naCode));
+
+            var answer = Answer(Call("GetSaved", edit, SignIn(user, "H1")));
 
             Assert.Equal("1", answer["STATUS"]);
             Assert.Equal(1L, Sql("SELECT count(*) FROM vitals WHERE pt_no = @p0", ptNo));
             Assert.Equal(user + " " + entered.ToString("s") + " C 37.9 84", Sql("SELECT ent_user || ' ' || to_char(ent_date, 'YYYY-MM-DD\"T\"HH24:MI:SS') || ' ' || tempunit || ' ' || opn_temprature || ' ' || opn_pulse FROM vitals WHERE na_code = @p0", naCode));
             Assert.Equal("37.9", Answer(Call("FetchDataAsperNaSlno", Params("_NaCode", naCode.ToString(), "_NaSlno", "1")))["OPN_TEMPRATURE"]);
+
+            int pulseOnly = AddEntry(ptNo, doCode, user, entered, "F", "OPN_PULSE", 76);
+            fetched = Answer(Call("FetchDataAsperNaSlno", Params("_NaCode", pulseOnly.ToString(), "_NaSlno", "1")));
+            Assert.Equal("", fetched["OPN_TEMPRATURE"]);
+            Assert.Equal("76", fetched["OPN_PULSE"]);
         }
 
         [Fact]
@@ -119,12 +135,13 @@ namespace Cylaza.Mediware.CAS.Tests
         public void OnlyACompletedConsultationMarkedForReconsultationGoesBackToTheQueue()
         {
             string doCode = NewDoctor(new string[0]);
+            HttpClient client = SignIn(NewUser("Nora Nurse"), "H1");
             foreach (var consult in new[] { new[] { "C", "Y", "W" }, new[] { "C", "N", "C" }, new[] { "W", "Y", "W" } })
             {
                 string visitNo = NewCode("V");
                 Sql("INSERT INTO visit_consult (vsc_visitno, vsc_docode, vsc_status, reconsult) VALUES (@p0, @p1, @p2, @p3)", visitNo, doCode, consult[0], consult[1]);
 
-                Assert.Equal("1", Answer(Call("GetSaved", Vitals("A", NewCode("P"), doCode, "U1", visitNo, "_Pulse", "72")))["STATUS"]);
+                Assert.Equal("1", Answer(Call("GetSaved", Vitals("A", NewCode("P"), doCode, "U1", visitNo, "_Pulse", "72"), client))["STATUS"]);
                 Assert.Equal(consult[2], Sql("SELECT vsc_status FROM visit_consult WHERE vsc_visitno = @p0", visitNo));
             }
         }

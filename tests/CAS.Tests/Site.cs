@@ -92,12 +92,12 @@ namespace Cylaza.Mediware.CAS.Tests
             return response.Content.ReadAsStringAsync().Result;
         }
 
-        // A page method called as the page's script calls it; returns the "d" of the answer.
-        public static object Call(string method, Dictionary<string, string> paramData)
+        // A page method called as the page's script calls it, signed in when a client of SignIn is given; returns the "d" of the answer.
+        public static object Call(string method, Dictionary<string, string> paramData, HttpClient client = null)
         {
             var json = new JavaScriptSerializer();
             var content = new StringContent(json.Serialize(new { paramData }), Encoding.UTF8, "application/json");
-            HttpResponseMessage response = NewClient().PostAsync(BaseUrl + "/EMR/VitalsNew.aspx/" + method, content).Result;
+            HttpResponseMessage response = (client ?? NewClient()).PostAsync(BaseUrl + "/EMR/VitalsNew.aspx/" + method, content).Result;
             Assert.Equal(HttpStatusCode.OK, response.StatusCode);
             return json.Deserialize<Dictionary<string, object>>(response.Content.ReadAsStringAsync().Result)["d"];
         }

@@ -703,7 +703,7 @@ public partial class EMR_VitalsNew : System.Web.UI.Page
             {
                 _dt.Rows[i]["NORMALMIN"] = dt.Rows[0]["PAINSCORE_MIN"];
                 _dt.Rows[i]["NORMALMAX"] = dt.Rows[0]["PAINSCORE_MAX"];
-                _dt.Rows[i]["UNIT"] = "mg/dl";
+                _dt.Rows[i]["UNIT"] = "";
             }
             else if (string.Compare(sColName, "NAC_EWS") == 0)
             {
@@ -762,7 +762,7 @@ public partial class EMR_VitalsNew : System.Web.UI.Page
         return _ColumnName;
     }
 
-    [System.Web.Services.WebMethod]
+    [System.Web.Services.WebMethod(EnableSession = true)]
     public static Dictionary<string, string> GetSaved(Dictionary<string, string> paramData)
     {
         DateTime dtVstDate = default(DateTime);
@@ -800,7 +800,8 @@ public partial class EMR_VitalsNew : System.Web.UI.Page
 
             vitalsDto.PatientNo = paramData["_Ptno"];
             vitalsDto.DoCode = paramData["_DoCode"];
-            ((DTO)vitalsDto).UserCode = paramData["_UsCode"];
+            ((DTO)vitalsDto).UserCode = Convert.ToString(HttpContext.Current.Session["UserCode"]);
+            if (string.IsNullOrEmpty(vitalsDto.UserCode)) throw new Exception("Session Expired");
             vitalsDto.VisitNo = paramData["_VstNo"];
             vitalsDto.VisitDate = dtVstDate;
             vitalsDto.VisitStatus = paramData["_VstStatus"];
@@ -868,7 +869,7 @@ public partial class EMR_VitalsNew : System.Web.UI.Page
             dtt = vitalsBll.FetchVitalsAsPerNaSlno(NaCode, NaSlno);
             if (dtt.Rows.Count > 0)
             {
-                if (string.Compare(dtt.Rows[0]["tempUnit"].ToString(), "C") == 0)
+                if (string.Compare(dtt.Rows[0]["tempUnit"].ToString(), "C") == 0 || Information.IsDBNull(dtt.Rows[0]["OPN_TEMPRATURE"]))
                     result.Add("OPN_TEMPRATURE", dtt.Rows[0]["OPN_TEMPRATURE"].ToString());
                
                 else
