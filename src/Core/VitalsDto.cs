@@ -10,7 +10,7 @@ namespace Cylaza.Mediware.CAS.Core
         public DateTime VisitDate { get; set; }
         public string VisitStatus { get; set; }
 
-        public double Temperatue { get; set; }
+        public double Temperature { get; set; }
         public int Pulse { get; set; }
         public int Respiration { get; set; }
         public int SBP { get; set; }

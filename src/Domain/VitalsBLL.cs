@@ -51,7 +51,7 @@ namespace Cylaza.Mediware.CAS.Domain
         // Temperatures are in the hospital's unit; a vital left 0 is stored as no value.
         public bool Add(VitalsDto dto, string naSlno, string naCode)
         {
-            object[] values = { dto.Temperatue, dto.Pulse, dto.Respiration, dto.SBP, dto.DBP, dto.Weight, dto.Height, dto.BMI, dto.BSA, dto.HR, dto.HeadC,
+            object[] values = { dto.Temperature, dto.Pulse, dto.Respiration, dto.SBP, dto.DBP, dto.Weight, dto.Height, dto.BMI, dto.BSA, dto.HR, dto.HeadC,
                 dto.BirthWeight, dto.WC, dto.HipC, dto.MidArmC, dto.HeadNeckC, dto.SPO2, dto.CRT, dto.BGLevel, dto.PainScore, dto.EWS };
             object[] parameters = new object[VitalColumns.Length * 2];
             for (int i = 0; i < VitalColumns.Length; i++)

@@ -43,7 +43,7 @@ public partial class EMR_VitalsNew : System.Web.UI.Page
         {
             hdnUnitofTemp.Value = _settingDto.DefaultUnitOfTemp;
             
-            FillVitalsSeperateDivision();
+            FillVitalsSeparateDivision();
 
             TxtFromDate.Value = _genFun.GetDateString(DateTime.Now.Date.AddDays(-7), "dd/MM/yyyy");
             TxttoDate.Value = _genFun.GetDateString(DateTime.Now.Date, "dd/MM/yyyy");
@@ -54,7 +54,7 @@ public partial class EMR_VitalsNew : System.Web.UI.Page
         }
     }
 
-    private bool FillVitalsSeperateDivision()
+    private bool FillVitalsSeparateDivision()
     {
         DateTime visitDate = default(DateTime);
 
@@ -470,10 +470,10 @@ public partial class EMR_VitalsNew : System.Web.UI.Page
 
                             dr2["ENTVALUE_5"] = dr1[4]["VITALVALUE"].ToString();
 
-                                DateTime enteredDate2 = Convert.ToDateTime(dr1[4]["ENT_DATE"]);
+                                DateTime enteredDate5 = Convert.ToDateTime(dr1[4]["ENT_DATE"]);
                                 if (iEditableThresholdHours > 0)
                                 {
-                                    if ((DateTime.Compare(enteredDate2.AddHours(iEditableThresholdHours), DateTime.Now) >= 0) && (Convert.ToString(dr1[4]["EnteredUser"]) == Convert.ToString(Session["UserCode"])))
+                                    if ((DateTime.Compare(enteredDate5.AddHours(iEditableThresholdHours), DateTime.Now) >= 0) && (Convert.ToString(dr1[4]["EnteredUser"]) == Convert.ToString(Session["UserCode"])))
                                         dr2["EDITABLE_5"] = "Y";
                                     else
                                         dr2["EDITABLE_5"] = "N";
@@ -543,7 +543,7 @@ public partial class EMR_VitalsNew : System.Web.UI.Page
 
         string sColName = string.Empty;
         int i = 0;
-        double celTemMax, celTemMin, fahrenhitMax, fahrenhitMin;
+        double celTemMax, celTemMin, fahrenheitMax, fahrenheitMin;
 
         for (i = 0; i <= _dt.Rows.Count - 1; i++)
         {
@@ -560,19 +560,19 @@ public partial class EMR_VitalsNew : System.Web.UI.Page
                     celTemMin = Convert.ToDouble(Conversion.Val(dt.Rows[0]["TEMP_NORM_MIN"]));
                     celTemMax = Convert.ToDouble(Conversion.Val(dt.Rows[0]["TEMP_NORM_MAX"]));
 
-                    fahrenhitMin = 0;
-                    fahrenhitMax = 0;
+                    fahrenheitMin = 0;
+                    fahrenheitMax = 0;
                     if (celTemMin > 0)
                     {
-                        fahrenhitMin = ((Convert.ToDouble(celTemMin) * 9 / 5) + 32);
+                        fahrenheitMin = ((Convert.ToDouble(celTemMin) * 9 / 5) + 32);
                     }
                     if (celTemMax > 0)
                     {
-                        fahrenhitMax = ((Convert.ToDouble(celTemMax) * 9 / 5) + 32);
+                        fahrenheitMax = ((Convert.ToDouble(celTemMax) * 9 / 5) + 32);
                     }
 
-                    _dt.Rows[i]["NORMALMIN2"] = Conversion.Val(fahrenhitMin).ToString();
-                    _dt.Rows[i]["NORMALMAX2"] = Conversion.Val(fahrenhitMax).ToString();
+                    _dt.Rows[i]["NORMALMIN2"] = Conversion.Val(fahrenheitMin).ToString();
+                    _dt.Rows[i]["NORMALMAX2"] = Conversion.Val(fahrenheitMax).ToString();
                     _dt.Rows[i]["UNIT2"] = "<sup>o</sup>F";
 
                 }
@@ -582,17 +582,17 @@ public partial class EMR_VitalsNew : System.Web.UI.Page
                     _dt.Rows[i]["NORMALMAX2"] = Conversion.Val(dt.Rows[0]["TEMP_NORM_MAX"]);
                     _dt.Rows[i]["UNIT2"] = "<sup>o</sup>F";
 
-                    fahrenhitMin = Convert.ToDouble(Conversion.Val(dt.Rows[0]["TEMP_NORM_MIN"]));
-                    fahrenhitMax = Convert.ToDouble(Conversion.Val(dt.Rows[0]["TEMP_NORM_MAX"]));
+                    fahrenheitMin = Convert.ToDouble(Conversion.Val(dt.Rows[0]["TEMP_NORM_MIN"]));
+                    fahrenheitMax = Convert.ToDouble(Conversion.Val(dt.Rows[0]["TEMP_NORM_MAX"]));
                     celTemMin = 0;
                     celTemMax = 0;
-                    if (fahrenhitMin > 0)
+                    if (fahrenheitMin > 0)
                     {
-                        celTemMin = Math.Round((Convert.ToDouble(fahrenhitMin) - 32) / 1.80, 2);
+                        celTemMin = Math.Round((Convert.ToDouble(fahrenheitMin) - 32) / 1.80, 2);
                     }
-                    if (fahrenhitMax > 0)
+                    if (fahrenheitMax > 0)
                     {
-                        celTemMax = Math.Round((Convert.ToDouble(fahrenhitMax) - 32) / 1.80, 2);
+                        celTemMax = Math.Round((Convert.ToDouble(fahrenheitMax) - 32) / 1.80, 2);
                     }
 
                     _dt.Rows[i]["NORMALMIN"] = Conversion.Val(celTemMin).ToString();
@@ -774,7 +774,7 @@ public partial class EMR_VitalsNew : System.Web.UI.Page
 
         try
         {
-            vitalsDto.Temperatue = Conversion.Val(paramData["_Temperature"]);
+            vitalsDto.Temperature = Conversion.Val(paramData["_Temperature"]);
             vitalsDto.Pulse = checked((int)Math.Round(Conversion.Val(paramData["_Pulse"])));
             vitalsDto.Respiration = checked((int)Math.Round(Conversion.Val(paramData["_Respiration"])));
             vitalsDto.SBP = checked((int)Math.Round(Conversion.Val(paramData["_SBP"])));
@@ -823,7 +823,7 @@ public partial class EMR_VitalsNew : System.Web.UI.Page
                 else result.Add("STATUS", "0");
             }
 
-            #region Update STatus
+            #region Update Status
             OpConsultBLL _opconsultBLL = new OpConsultBLL();
             _opconsultBLL.UpdateRsltReadyStatus(paramData["_VstNo"], paramData["_DoCode"]);
 
@@ -833,9 +833,9 @@ public partial class EMR_VitalsNew : System.Web.UI.Page
                 if (!_opconsultBLL.ChangeReconsultStatus(paramData["_VstNo"], paramData["_DoCode"]))
                     result["STATUS"] = "Unable To Update Visit Status";
             }
-            DoctorSettingsDto docotrTab = new DoctorSettingsDto();
+            DoctorSettingsDto doctorSettingDto = new DoctorSettingsDto();
             SettingsBLL settings = new SettingsBLL();
-            docotrTab = settings.GetDoctorSettings(paramData["_DoCode"]);
+            doctorSettingDto = settings.GetDoctorSettings(paramData["_DoCode"]);
             #endregion
         }
         catch (Exception ex)
@@ -850,7 +850,7 @@ public partial class EMR_VitalsNew : System.Web.UI.Page
 
     protected void btnRefreshpage_ServerClick(object sender, EventArgs e)
     {
-        FillVitalsSeperateDivision();
+        FillVitalsSeparateDivision();
     }
 
     [System.Web.Services.WebMethod]
@@ -948,7 +948,7 @@ public partial class EMR_VitalsNew : System.Web.UI.Page
         string columnname;
         DataTable vitalsDT = new DataTable();
         Cylaza.Mediware.CAS.Domain.VitalsBLL vitalsBLL = new Cylaza.Mediware.CAS.Domain.VitalsBLL();
-        bool isTemperatue, isPulse, isResp, isSbp, isWeight, isHeight, isBMI, isBSA, isHR, isCrt, isHeadc, isBirthweight, isDbp, isWC, isHipc, isMidArmc, isHeadNkc, spo, pan, EWSv, bglevel;
+        bool isTemperature, isPulse, isResp, isSbp, isWeight, isHeight, isBMI, isBSA, isHR, isCrt, isHeadc, isBirthweight, isDbp, isWC, isHipc, isMidArmc, isHeadNkc, isSpo2, isPainScore, isEws, isBgLevel;
         StringBuilder sb = new StringBuilder();
         GenFunction genFun = new GenFunction();
         try
@@ -972,22 +972,22 @@ public partial class EMR_VitalsNew : System.Web.UI.Page
                 strTemperature = ""; strPulse = ""; strResp = ""; strSbp = ""; strDbp = ""; 
                 strWeight = ""; strHeight = ""; strBMI = ""; strBSA = ""; strHR = ""; strHEADC = ""; strBirthWeight = "";
                 strWaistC = ""; strHipC = ""; strMidArmC = ""; strHeadNeckC = ""; strSPO = ""; strCRT = ""; strBGLEVEL = ""; strPAINSCORE = ""; strEWS = "";
-                isTemperatue = false; isPulse = false; isResp = false; isSbp = false; isDbp = false; isWeight = false;isHeight = false; isBMI = false; isBSA = false; isHR = false; isHeadc = false; isBirthweight = false; isWC = false; isHipc = false; isMidArmc = false; isHeadNkc = false;
+                isTemperature = false; isPulse = false; isResp = false; isSbp = false; isDbp = false; isWeight = false;isHeight = false; isBMI = false; isBSA = false; isHR = false; isHeadc = false; isBirthweight = false; isWC = false; isHipc = false; isMidArmc = false; isHeadNkc = false;
                 isCrt = false;
-                spo = false; //SPO2
-                pan = false; //Pain Score
-                EWSv = false; //EWS
-                bglevel = false;
+                isSpo2 = false;
+                isPainScore = false;
+                isEws = false;
+                isBgLevel = false;
 
-                string[] chr = columnname.Trim().Split(',');
+                string[] columns = columnname.Trim().Split(',');
 
-                foreach (var c in chr)
+                foreach (var c in columns)
                 {
                     if (string.Compare(c, "OPN_TEMPRATURE") == 0)
                     {
                         strTemperature = "<dataset seriesName='Temperature(℃)' color='66FF33'>";
                         conditionString += "Temperature<>0 or ";
-                        isTemperatue = true;
+                        isTemperature = true;
                     }
                     else if (string.Compare(c, "OPN_PULSE") == 0)
                     {
@@ -1079,7 +1079,7 @@ public partial class EMR_VitalsNew : System.Web.UI.Page
                     {
                         strSPO = "<dataset seriesName='SpO₂(%)' color='#828181'>";
                         conditionString += "SPO2<>0 or ";
-                        spo = true;
+                        isSpo2 = true;
                     }else if (string.Compare(c, "CRT") == 0)
                     {
                         strCRT = "<dataset seriesName='CRT ( sec )' color='#03fb03'>";
@@ -1089,17 +1089,17 @@ public partial class EMR_VitalsNew : System.Web.UI.Page
                     {
                         strBGLEVEL = "<dataset seriesName='BG Level ( mg/dl )' color='#b9880e'>";
                         conditionString += "BGLEVEL<>0 or ";
-                        bglevel = true;
+                        isBgLevel = true;
                     }else if (string.Compare(c, "PAINSCORE_VITAL") == 0)
                     {
                         strPAINSCORE = "<dataset seriesName='Pain Score' color='#820202'>";
                         conditionString += "PAINSCORE<>0 or ";
-                        pan = true;
+                        isPainScore = true;
                     }else if (string.Compare(c, "NAC_EWS") == 0)
                     {
                         strEWS = "<dataset seriesName='EWS' color='#fd8274'>";
                         conditionString += "EWS<>0 or ";
-                        EWSv = true;
+                        isEws = true;
                     }
                 }
                 if (conditionString.Length > 0)
@@ -1108,12 +1108,12 @@ public partial class EMR_VitalsNew : System.Web.UI.Page
                 }
 
                 sb.Append("<categories>");
-                DataRow[] vitalsDTs = vitalsDT.Select(conditionString, "ENT_DATE ASC");
+                DataRow[] vitalsRows = vitalsDT.Select(conditionString, "ENT_DATE ASC");
 
-                foreach (var d in vitalsDTs)
+                foreach (var d in vitalsRows)
                 {
                     sb.Append("<category Label='" + genFun.GetDateString(Convert.ToDateTime(d["ENT_DATE"]), "dd/MM/yyyy hh:mm:ss tt") + "'/>");
-                    if (isTemperatue)
+                    if (isTemperature)
                     {
                         if (string.Compare(paramData["_unitofTemp"].Trim(), "C") == 0)
                             strTemperature += "<set value='" + Microsoft.VisualBasic.Interaction.IIf(Convert.ToDouble(d["TEMPERATURE"]) > 0, d["TEMPERATURE"], "") + "' /> ";
@@ -1180,7 +1180,7 @@ public partial class EMR_VitalsNew : System.Web.UI.Page
                     {
                         strHeadNeckC += "<set value='" + Microsoft.VisualBasic.Interaction.IIf(Convert.ToDouble(d["HEADNECKC"]) > 0, d["HEADNECKC"], "") + "' /> ";
                     }
-                    if (spo)
+                    if (isSpo2)
                     {
                         strSPO += "<set value='" + Microsoft.VisualBasic.Interaction.IIf(Convert.ToDouble(d["SPO2"]) > 0, d["SPO2"], "") + "' /> ";
                     }
@@ -1188,22 +1188,22 @@ public partial class EMR_VitalsNew : System.Web.UI.Page
                     {
                         strCRT += "<set value='" + Microsoft.VisualBasic.Interaction.IIf(Convert.ToDouble(d["CRT"]) > 0, d["CRT"], "") + "' /> ";
                     }
-                    if (bglevel)
+                    if (isBgLevel)
                     {
                         strBGLEVEL += "<set value='" + Microsoft.VisualBasic.Interaction.IIf(Convert.ToDouble(d["BGLEVEL"]) > 0, d["BGLEVEL"], "") + "' /> ";
                     }
-                    if (pan)
+                    if (isPainScore)
                     {
                         strPAINSCORE += "<set value='" + Microsoft.VisualBasic.Interaction.IIf(Convert.ToDouble(d["PAINSCORE"]) > 0, d["PAINSCORE"], "") + "' /> ";
                     }
-                    if (EWSv)
+                    if (isEws)
                     {
                         strEWS += "<set value='" + Microsoft.VisualBasic.Interaction.IIf(Convert.ToDouble(d["EWS"]) > 0, d["EWS"], "") + "' /> ";
                     }
                 }
                 sb.Append("</categories>");
 
-                if (isTemperatue) { strTemperature = strTemperature + "</dataset>"; }
+                if (isTemperature) { strTemperature = strTemperature + "</dataset>"; }
                 if (isPulse) { strPulse = strPulse + "</dataset>"; }
                 if (isResp) { strResp = strResp + "</dataset>"; }
                 if (isSbp) { strSbp = strSbp + "</dataset>"; }
@@ -1219,11 +1219,11 @@ public partial class EMR_VitalsNew : System.Web.UI.Page
                 if (isHipc) { strHipC = strHipC + "</dataset>"; }
                 if (isMidArmc) { strMidArmC = strMidArmC + "</dataset>"; }
                 if (isHeadNkc) { strHeadNeckC = strHeadNeckC + "</dataset>"; }
-                if (spo) { strSPO = strSPO + "</dataset>"; }
+                if (isSpo2) { strSPO = strSPO + "</dataset>"; }
                 if (isCrt) { strCRT = strCRT + "</dataset>"; }
-                if (bglevel) { strBGLEVEL = strBGLEVEL + "</dataset>"; }
-                if (pan) { strPAINSCORE = strPAINSCORE + "</dataset>"; }
-                if (EWSv) { strEWS = strEWS + "</dataset>"; }
+                if (isBgLevel) { strBGLEVEL = strBGLEVEL + "</dataset>"; }
+                if (isPainScore) { strPAINSCORE = strPAINSCORE + "</dataset>"; }
+                if (isEws) { strEWS = strEWS + "</dataset>"; }
                 sb.Append(strTemperature + strPulse + strResp + strSbp + strDbp + strWeight + strHeight + strBMI + strBSA + strHR + strHEADC + strBirthWeight + strWaistC + strHipC + strMidArmC + strHeadNeckC + strSPO + strCRT + strBGLEVEL + strPAINSCORE + strEWS + "</chart>");
             }
             return sb.ToString();
