@@ -69,14 +69,13 @@ public partial class EMR_VitalsNew : System.Web.UI.Page
         string sColumnName = string.Empty;
         string colName;
         string sDepartment;
-        string sToday;
+        string sFound;
         SettingsBLL settBll = new SettingsBLL();
         DoctorSettingsDto doctorSettingDto = new DoctorSettingsDto();
 
         try
         {
             ClassDbFunctions cdbF = new ClassDbFunctions();
-            sToday = DateTime.Today.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture);
 
             if (!cdbF.ConvertToDate(Request["VisitDate"], ref visitDate, "dd/MM/yyyy"))
                 return false;
@@ -90,7 +89,6 @@ public partial class EMR_VitalsNew : System.Web.UI.Page
             if (HospDt.Rows.Count > 0 && HospDt.Rows[0]["MHN_VITALEDTHRS"] != null && HospDt.Rows[0]["MHN_VITALEDTHRS"] != DBNull.Value) iEditableThresholdHours = Convert.ToInt32(HospDt.Rows[0]["MHN_VITALEDTHRS"]);
             #endregion
            
-            sColumnName = "";
             sColumnName = "OPN_TEMPRATURE,OPN_PULSE,OPN_RESPIRATION,OPN_SBP,OPN_DBP,OPN_WEIGHT,OPN_HEIGHT,BMI,NAN_BSA,HR,HC";
             sColumnName += ",OPN_BIRTHWEIGHT,WC,HIP_CIRC,MIDARM_CIRC,HEADNECK_CIRC,SPO2,CRT,BLOOD_GLUCOSE,PAINSCORE_VITAL,NAC_EWS";
 
@@ -123,24 +121,21 @@ public partial class EMR_VitalsNew : System.Web.UI.Page
                 {
                     char[] chr = new char[] { ',' };
                     String[] strSplit = sColumnName.Trim().Split(chr);
-                    chr = new char[] { ',' };
                     String[] strSplit1 = ssColumnName.Trim().Split(chr);
 
                     foreach (var cItem in strSplit)
                     {
-                        colName = cItem;
-                        sDepartment = "N";
+                        sFound = "N";
                         foreach (var c1Item in strSplit1)
                         {
-                            sToday = c1Item;
-                            if (string.Compare(sToday, colName) == 0)
+                            if (string.Compare(c1Item, cItem) == 0)
                             {
-                                sDepartment = "Y";
+                                sFound = "Y";
                             }
                         }
-                        if (string.Compare(sDepartment, "N") == 0)
+                        if (string.Compare(sFound, "N") == 0)
                         {
-                            ssColumnName = ssColumnName + colName + ",";
+                            ssColumnName = ssColumnName + cItem + ",";
                         }
                     }
                     ssColumnName = ssColumnName.Trim().Remove(ssColumnName.Length - 1);
@@ -492,17 +487,16 @@ public partial class EMR_VitalsNew : System.Web.UI.Page
 
                 for (int i = 0; i <= dt2.Rows.Count - 1; i++)
                 {
-                    colName = "N";
-                    sDepartment = dt2.Rows[i]["COLOUNMNAME"].ToString().Trim();
+                    sFound = "N";
+                    colName = dt2.Rows[i]["COLOUNMNAME"].ToString().Trim();
                     foreach (var n in strSplit2)
                     {
-                        sToday = n;
-                        if (string.Compare(sToday.Trim(), sDepartment.Trim()) == 0)
+                        if (string.Compare(n.Trim(), colName.Trim()) == 0)
                         {
-                            colName = "Y";
+                            sFound = "Y";
                         }
                     }
-                    if (string.Compare(colName, "Y") == 0)
+                    if (string.Compare(sFound, "Y") == 0)
                     {
                         dt2.Rows[i]["DISPLAY"] = "Y";
                     }
@@ -557,22 +551,22 @@ public partial class EMR_VitalsNew : System.Web.UI.Page
                     _dt.Rows[i]["NORMALMAX"] = dt.Rows[0]["TEMP_NORM_MAX"].ToString();
                     _dt.Rows[i]["UNIT"] = (string.Compare(_settingDto.DefaultUnitOfTemp, "F") == 0 ? "<sup>o</sup>F" : "<sup>o</sup>C");
 
-                    celTemMin = Convert.ToDouble(Conversion.Val(dt.Rows[0]["TEMP_NORM_MIN"]));
-                    celTemMax = Convert.ToDouble(Conversion.Val(dt.Rows[0]["TEMP_NORM_MAX"]));
+                    celTemMin = Conversion.Val(dt.Rows[0]["TEMP_NORM_MIN"]);
+                    celTemMax = Conversion.Val(dt.Rows[0]["TEMP_NORM_MAX"]);
 
                     fahrenheitMin = 0;
                     fahrenheitMax = 0;
                     if (celTemMin > 0)
                     {
-                        fahrenheitMin = ((Convert.ToDouble(celTemMin) * 9 / 5) + 32);
+                        fahrenheitMin = ((celTemMin * 9 / 5) + 32);
                     }
                     if (celTemMax > 0)
                     {
-                        fahrenheitMax = ((Convert.ToDouble(celTemMax) * 9 / 5) + 32);
+                        fahrenheitMax = ((celTemMax * 9 / 5) + 32);
                     }
 
-                    _dt.Rows[i]["NORMALMIN2"] = Conversion.Val(fahrenheitMin).ToString();
-                    _dt.Rows[i]["NORMALMAX2"] = Conversion.Val(fahrenheitMax).ToString();
+                    _dt.Rows[i]["NORMALMIN2"] = fahrenheitMin.ToString();
+                    _dt.Rows[i]["NORMALMAX2"] = fahrenheitMax.ToString();
                     _dt.Rows[i]["UNIT2"] = "<sup>o</sup>F";
 
                 }
@@ -582,21 +576,21 @@ public partial class EMR_VitalsNew : System.Web.UI.Page
                     _dt.Rows[i]["NORMALMAX2"] = Conversion.Val(dt.Rows[0]["TEMP_NORM_MAX"]);
                     _dt.Rows[i]["UNIT2"] = "<sup>o</sup>F";
 
-                    fahrenheitMin = Convert.ToDouble(Conversion.Val(dt.Rows[0]["TEMP_NORM_MIN"]));
-                    fahrenheitMax = Convert.ToDouble(Conversion.Val(dt.Rows[0]["TEMP_NORM_MAX"]));
+                    fahrenheitMin = Conversion.Val(dt.Rows[0]["TEMP_NORM_MIN"]);
+                    fahrenheitMax = Conversion.Val(dt.Rows[0]["TEMP_NORM_MAX"]);
                     celTemMin = 0;
                     celTemMax = 0;
                     if (fahrenheitMin > 0)
                     {
-                        celTemMin = Math.Round((Convert.ToDouble(fahrenheitMin) - 32) / 1.80, 2);
+                        celTemMin = Math.Round((fahrenheitMin - 32) / 1.80, 2);
                     }
                     if (fahrenheitMax > 0)
                     {
-                        celTemMax = Math.Round((Convert.ToDouble(fahrenheitMax) - 32) / 1.80, 2);
+                        celTemMax = Math.Round((fahrenheitMax - 32) / 1.80, 2);
                     }
 
-                    _dt.Rows[i]["NORMALMIN"] = Conversion.Val(celTemMin).ToString();
-                    _dt.Rows[i]["NORMALMAX"] = Conversion.Val(celTemMax).ToString();
+                    _dt.Rows[i]["NORMALMIN"] = celTemMin.ToString();
+                    _dt.Rows[i]["NORMALMAX"] = celTemMax.ToString();
                     _dt.Rows[i]["UNIT"] = "<sup>o</sup>C";
                 }
             }
@@ -800,7 +794,7 @@ public partial class EMR_VitalsNew : System.Web.UI.Page
 
             vitalsDto.PatientNo = paramData["_Ptno"];
             vitalsDto.DoCode = paramData["_DoCode"];
-            ((DTO)vitalsDto).UserCode = Convert.ToString(HttpContext.Current.Session["UserCode"]);
+            vitalsDto.UserCode = Convert.ToString(HttpContext.Current.Session["UserCode"]);
             if (string.IsNullOrEmpty(vitalsDto.UserCode)) throw new Exception("Session Expired");
             vitalsDto.VisitNo = paramData["_VstNo"];
             vitalsDto.VisitDate = dtVstDate;
@@ -919,8 +913,6 @@ public partial class EMR_VitalsNew : System.Web.UI.Page
         DataTable dt = new DataTable();
         List<int> data = new List<int>();
 
-        columnName = "";
-
         columnName = paramData["columnName"].Trim();
 
         if (!string.IsNullOrEmpty(columnName))
@@ -969,9 +961,6 @@ public partial class EMR_VitalsNew : System.Web.UI.Page
                 string strTemperature = "", strPulse = "", strResp = "", strSbp = "", strDbp = "", strWeight = "", strHeight = "", strBMI = "", strBSA = "", strHR = "", strHEADC = "", strBirthWeight = "", strWaistC = "", strHipC = "", strMidArmC = "", strHeadNeckC = "", strSPO = "", strCRT = "";
                 string strBGLEVEL = "", strPAINSCORE = "", strEWS = "";
 
-                strTemperature = ""; strPulse = ""; strResp = ""; strSbp = ""; strDbp = ""; 
-                strWeight = ""; strHeight = ""; strBMI = ""; strBSA = ""; strHR = ""; strHEADC = ""; strBirthWeight = "";
-                strWaistC = ""; strHipC = ""; strMidArmC = ""; strHeadNeckC = ""; strSPO = ""; strCRT = ""; strBGLEVEL = ""; strPAINSCORE = ""; strEWS = "";
                 isTemperature = false; isPulse = false; isResp = false; isSbp = false; isDbp = false; isWeight = false;isHeight = false; isBMI = false; isBSA = false; isHR = false; isHeadc = false; isBirthweight = false; isWC = false; isHipc = false; isMidArmc = false; isHeadNkc = false;
                 isCrt = false;
                 isSpo2 = false;
@@ -1244,9 +1233,6 @@ public partial class EMR_VitalsNew : System.Web.UI.Page
 
             string maxVal = "";
             string minVal = "";
-
-            maxVal = "";
-            minVal = "";
 
             if (dt.Rows.Count > 0)
             {
